@@ -8,10 +8,9 @@ public class GameContext : MonoBehaviour
 	// Use this for initialization
 	void Awake ()
 	{
-		PreviewLabs.PlayerPrefs.DeleteAll();
 		Screen.sleepTimeout = SleepTimeout.NeverSleep;
-		// A duplicate destroys itself and keeps the first instance; the prefs wipe and sleep
-		// setting above still run for it.
+		// A duplicate destroys itself and keeps the first instance; the sleep setting above
+		// still runs for it.
 		if (gameContext)
 		{		
 			Destroy (this.gameObject);

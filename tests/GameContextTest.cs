@@ -9,7 +9,7 @@ public class GameContextTest
 	{
 		File.WriteAllText("PlayerPrefs.txt", "");
 		GameContext first = Scene.Load(3);
-		Assert.False(File.Exists("PlayerPrefs.txt"));
+		Assert.True(File.Exists("PlayerPrefs.txt"));
 		Assert.Equal(3, CarManager.Instance.cars.Length);
 		Assert.NotNull(ResManager.Instance);
 		Assert.IsType<GameInterfaceImp>(GameInterface.instance);
